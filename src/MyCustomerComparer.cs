@@ -46,7 +46,7 @@ namespace SimCityPak
                 case "InstanceId":
                     if (entry1.InstanceName != null)
                         return entry1.InstanceName.CompareTo(entry2.InstanceName);
-                    return 0;
+                    return entry2.InstanceName != null ? -1 : 0;
                 case "Compressed":
                     bool bComp1 = entry1.Compressed;
                     return bComp1.CompareTo(entry2.Compressed);
