@@ -48,13 +48,11 @@ namespace SimCityPak
                         return entry1.InstanceName.CompareTo(entry2.InstanceName);
                     return entry2.InstanceName != null ? -1 : 0;
                 case "Compressed":
-                    bool bComp1 = entry1.Compressed;
-                    return bComp1.CompareTo(entry2.Compressed);
+                    return entry1.Compressed.CompareTo(entry2.Compressed);
                 case "Size":
                     return entry1.CompressedSize.CompareTo(entry2.CompressedSize);
                 case "Modified":
-                    bool bMod1 = entry1.IsModified;
-                    return bMod1.CompareTo(entry2.IsModified);
+                    return entry1.IsModified.CompareTo(entry2.IsModified);
                 default:
                     return 0;
             }
